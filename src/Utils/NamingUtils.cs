@@ -110,6 +110,7 @@ namespace PELSALIA.Framework.Utils
         /// <summary>
         /// Writes each character's code point in decimal followed by a space, so "Hi" becomes "72
         /// 105 ". UTF32ToString ignores the trailing space.
+        /// A surrogate pair is one character, written as its one code point.
         /// </summary>
         public static string StringToUTF32(string inputString)
         {
@@ -117,6 +118,10 @@ namespace PELSALIA.Framework.Utils
             for (int i = 0; i < inputString.Length; i++)
             {
                 result += Char.ConvertToUtf32(inputString, i).ToString() + " ";
+                if (Char.IsSurrogatePair(inputString, i))
+                {
+                    i++;
+                }
             }
 
             return result;

@@ -39,8 +39,8 @@ namespace PELSALIA.Framework.Tests
         [Fact]
         public void WritesAndReadsCodePoints()
         {
-            Assert.Equal("72 105 ", NamingUtils.StringToUTF32("Hi"));
-            Assert.Equal("Hi", NamingUtils.UTF32ToString("72 105 "));
+            Assert.Equal("97 128512 98 ", NamingUtils.StringToUTF32("a\U0001F600b"));
+            Assert.Equal("a\U0001F600b", NamingUtils.UTF32ToString("97 128512 98 "));
         }
     }
 }
