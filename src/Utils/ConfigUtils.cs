@@ -51,8 +51,7 @@ namespace PELSALIA.Framework.Utils
             // Empty segments are dropped before rejoining, so "1..3.1" comes back as "1.3.1". Any
             // fourth part is cut off, and fewer than three parts throws IndexOutOfRangeException.
             var strVersions = Version.Split(new[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
-            var versionString = string.Concat(strVersions[0], ".", strVersions[1], ".", strVersions[2]);
-            return versionString;
+            return string.Concat(strVersions[0], ".", strVersions[1], ".", strVersions[2]);
         }
 
         /// <summary>

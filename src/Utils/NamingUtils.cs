@@ -19,15 +19,13 @@ namespace PELSALIA.Framework.Utils
         {
             // ("s1", "42", "Title") gives "s1_42_Title". Parts are not checked, so an underscore
             // inside a part changes what the parsers below read back.
-            var combinedFieldId = string.Format("{0}_{1}_{2}", currentSiteId, contentId, fieldName);
-            return combinedFieldId;
+            return string.Format("{0}_{1}_{2}", currentSiteId, contentId, fieldName);
         }
 
         public static string CombineContentIdWithCurrentSiteId(string currentSiteId, string contentId)
         {
             // ("s1", "42") gives "s1_42"; TryGetRealContentIdAndSiteId reverses it.
-            var combinedContentId = string.Format("{0}_{1}", currentSiteId, contentId);
-            return combinedContentId;
+            return string.Format("{0}_{1}", currentSiteId, contentId);
         }
 
         public static bool TryGetRealFieldName(string combinedFieldId, out string fieldName, out string contentId, out string siteId, out string errorMessage)
