@@ -148,7 +148,7 @@ namespace PELSALIA.Framework.Utils
             // Parsing is the same as in ValidateVersion but compares against fixedVersion instead
             // of Version. A null for either argument throws.
             var requestVersions = requestingVersion.Split(new[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
-            var serviceVersions = fixedVersion.Split(new[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
+            var fixedVersions = fixedVersion.Split(new[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
 
             var requestingVersionFirstValue = 0;
             var requestingVersionSecondValue = 0;
@@ -167,21 +167,21 @@ namespace PELSALIA.Framework.Utils
                 }
             }
 
-            var serviceVersionFirstValue = 0;
-            var serviceVersionSecondValue = 0;
-            var serviceVersionThirdValue = 0;
+            var fixedVersionFirstValue = 0;
+            var fixedVersionSecondValue = 0;
+            var fixedVersionThirdValue = 0;
 
-            if (serviceVersions != null && serviceVersions.Length > 0)
+            if (fixedVersions != null && fixedVersions.Length > 0)
             {
-                int.TryParse(serviceVersions[0], out serviceVersionFirstValue);
-                if (serviceVersions.Length > 1)
+                int.TryParse(fixedVersions[0], out fixedVersionFirstValue);
+                if (fixedVersions.Length > 1)
                 {
-                    int.TryParse(serviceVersions[1], out serviceVersionSecondValue);
+                    int.TryParse(fixedVersions[1], out fixedVersionSecondValue);
                 }
 
-                if (serviceVersions.Length > 2)
+                if (fixedVersions.Length > 2)
                 {
-                    int.TryParse(serviceVersions[2], out serviceVersionThirdValue);
+                    int.TryParse(fixedVersions[2], out fixedVersionThirdValue);
                 }
             }
 
@@ -189,17 +189,17 @@ namespace PELSALIA.Framework.Utils
             // >= fixed. For fixed "1.2.9": "1.3" passes on the second part, "1.2.9" passes on the
             // equal third part, and "1.2.8" and "0.9.9" fail.
             var isValid = false;
-            if (requestingVersionFirstValue > serviceVersionFirstValue)
+            if (requestingVersionFirstValue > fixedVersionFirstValue)
             {
                 isValid = true;
             }
 
-            if (requestingVersionFirstValue == serviceVersionFirstValue && requestingVersionSecondValue > serviceVersionSecondValue)
+            if (requestingVersionFirstValue == fixedVersionFirstValue && requestingVersionSecondValue > fixedVersionSecondValue)
             {
                 isValid = true;
             }
 
-            if (requestingVersionFirstValue == serviceVersionFirstValue && requestingVersionSecondValue == serviceVersionSecondValue && requestingVersionThirdValue >= serviceVersionThirdValue)
+            if (requestingVersionFirstValue == fixedVersionFirstValue && requestingVersionSecondValue == fixedVersionSecondValue && requestingVersionThirdValue >= fixedVersionThirdValue)
             {
                 isValid = true;
             }
